@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using hmslib;
 using MasterMaintainForm.Control;
 
 namespace torrelio
@@ -265,9 +266,8 @@ namespace torrelio
 
                 // 現在日付取得
                 DateTime dateTime = System.DateTime.Now;
-                // "hh" is the 12-hour clock, so a file written at 01:00 and one written at 13:00
-                // on the same day with the same minutes and seconds get the same name.
-                string uniqueName = dateTime.ToString("yyyyMMddhhmmss");
+                // "HH" is the 24-hour clock, so files written at 01:00 and at 13:00 get different names.
+                string uniqueName = dateTime.ToString("yyyyMMddHHmmss");
 
                 // 出力するファイルのフルパスを指定
                 String fileName = FileUtil.getCsvFilename("", "支払一覧" + uniqueName);
