@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace hmslib
@@ -24,6 +25,7 @@ namespace hmslib
                 DataTable codes = CodeUtil.getList(kbn);
                 ListBox list = new ListBox();
                 list.Font = LinkObject.Font;
+                list.Size = new Size(240, 200);
                 foreach (DataRow row in codes.Rows)
                 {
                     list.Items.Add(row["code"] + " " + row["code_nm"]);

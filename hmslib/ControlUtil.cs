@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace hmslib
@@ -46,6 +48,8 @@ namespace hmslib
                 buttons.Dock = DockStyle.Bottom;
                 buttons.Controls.Add(btnOk);
                 buttons.Controls.Add(btnCancel);
+                // 本体の大きさの画面にする
+                Size size = body.Size;
                 body.Dock = DockStyle.Fill;
 
                 dialog.Text = title;
@@ -57,6 +61,7 @@ namespace hmslib
                 dialog.CancelButton = btnCancel;
                 dialog.Controls.Add(body);
                 dialog.Controls.Add(buttons);
+                dialog.ClientSize = new Size(Math.Max(size.Width, 200), size.Height + buttons.Height);
                 return dialog.ShowDialog(owner);
             }
         }

@@ -32,7 +32,7 @@ namespace torrelio
                 label.Text = FIELDS[i, 1];
                 label.Font = font;
                 label.Location = new Point(10, 13 + i * 28);
-                label.Size = new Size(90, 15);
+                label.AutoSize = true;
                 BaseTextBox textBox = new BaseTextBox();
                 textBox.Name = FIELDS[i, 0];
                 textBox.Font = font;

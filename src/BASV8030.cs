@@ -21,8 +21,8 @@ namespace torrelio
 
         private void InitializeComponent()
         {
-            addCondition("仕入先", "sir_cd", 5, 90);
-            addCondition("仕入先名", "sir_nm", 200, 250);
+            addCondition("仕入先", "sir_cd", 5, 80);
+            addCondition("仕入先名", "sir_nm", 175, 250);
             ClientSize = new Size(600, 450);
             StartPosition = FormStartPosition.CenterParent;
             Text = "仕入先検索";
@@ -42,7 +42,7 @@ namespace torrelio
             textBox.DefaultValue = "";
             textBox.BorderStyle = BorderStyle.FixedSingle;
             textBox.Location = new Point(x + 75, 5);
-            textBox.Size = new Size(width - 75, 22);
+            textBox.Size = new Size(width, 22);
             splitContainer1.Panel1.Controls.Add(label);
             splitContainer1.Panel1.Controls.Add(textBox);
         }

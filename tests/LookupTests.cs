@@ -50,10 +50,15 @@ namespace BASV0490.Tests
         {
             Ui.screen("0110", form =>
             {
+                // カレンダーは項目の日付の月で開く
+                Ui.find<TextBox>(form, "syori_ymd_fr").Text = "2026/12/05";
                 Ui.answer(Ui.find<Button>(form, "calendarButton2").PerformClick, f =>
                 {
-                    Ui.all(f).OfType<MonthCalendar>().Single().SetDate(new DateTime(2026, 12, 1));
-                    Ui.press(f, "選択");
+                    Ui.press(f, "▶");
+                    Assert.Equal("2027年1月", Ui.all(f).OfType<Label>().First().Text);
+                    Ui.press(f, "◀");
+                    Assert.Equal("2026年12月", Ui.all(f).OfType<Label>().First().Text);
+                    Ui.all(f).OfType<Button>().First(b => b.Text == "1").PerformClick();
                 });
                 Assert.Equal("2026/12/01", Ui.find<TextBox>(form, "syori_ymd_fr").Text);
                 Ui.find<Button>(form, "btnF01").PerformClick();

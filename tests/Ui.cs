@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using hmslib;
 using Npgsql;
-using torrelio;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -19,7 +18,7 @@ namespace BASV0490.Tests
     static class Ui
     {
         /// <summary>画面の処理を、画面用のスレッド（STA）で実行します。</summary>
-        public static void run(Action action)
+        private static void run(Action action)
         {
             Exception error = null;
             Thread thread = new Thread(() =>
