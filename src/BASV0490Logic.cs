@@ -279,9 +279,9 @@ namespace torrelio
                 // fieldIdList.
                 outputCsvScript(fileName, "load_grdList", fieldIdList, true, csvTitle, true);
             }
-            catch
+            catch (Exception ex)
             {
-
+                thisForm.parseError(ex);
             }
         }
 
@@ -375,8 +375,12 @@ namespace torrelio
             narrowRect1.Y -= 1;
 
             // 文字描画の時に、セル描画をしていない部分のセルが残らないように前背景描画
-            e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), narrowRect1);
-            e.Graphics.DrawRectangle(new Pen(oList.GridColor), narrowRect1);
+            using (SolidBrush backBrush = new SolidBrush(e.CellStyle.BackColor))
+            using (Pen gridPen = new Pen(oList.GridColor))
+            {
+                e.Graphics.FillRectangle(backBrush, narrowRect1);
+                e.Graphics.DrawRectangle(gridPen, narrowRect1);
+            }
 
             // 文字描画のフォーマット
             TextFormatFlags oFlag = new TextFormatFlags();
