@@ -124,7 +124,7 @@ namespace torrelio
             this.den_no.TabIndex = 10;
             this.den_no.Text = "12345678901234567%";
             this.den_no.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.den_no.TextKind = ((ControlUtil.TextKinds)(15));
+            this.den_no.TextKind = ControlUtil.TextKinds.AlphaNumeric;
             this.den_no.ToUpper = false;
             this.den_no.Value = "12345678901234567%";
             // 
@@ -141,7 +141,7 @@ namespace torrelio
             this.baseLabel17.Size = new System.Drawing.Size(71, 15);
             this.baseLabel17.TabIndex = 0;
             this.baseLabel17.Text = "伝票番号";
-            this.baseLabel17.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel17.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel17.Value = "伝票番号";
             // 
             // btn_sir_cd
@@ -195,7 +195,7 @@ namespace torrelio
             this.sir_cd.Size = new System.Drawing.Size(70, 22);
             this.sir_cd.StaticMode = false;
             this.sir_cd.TabIndex = 50;
-            this.sir_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.sir_cd.TextKind = ControlUtil.TextKinds.Code;
             this.sir_cd.ToUpper = false;
             this.sir_cd.Value = "";
             // 
@@ -239,7 +239,7 @@ namespace torrelio
             this.sir_nm.Size = new System.Drawing.Size(285, 22);
             this.sir_nm.StaticMode = false;
             this.sir_nm.TabIndex = 60;
-            this.sir_nm.TextKind = ((ControlUtil.TextKinds)(6));
+            this.sir_nm.TextKind = ControlUtil.TextKinds.Text;
             this.sir_nm.ToUpper = false;
             this.sir_nm.Value = "";
             // 
@@ -256,7 +256,7 @@ namespace torrelio
             this.baseLabel27.Size = new System.Drawing.Size(71, 15);
             this.baseLabel27.TabIndex = 3049;
             this.baseLabel27.Text = "仕 入 先";
-            this.baseLabel27.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel27.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel27.Value = "仕 入 先";
             // 
             // syori_ymd_fr
@@ -298,7 +298,7 @@ namespace torrelio
             this.syori_ymd_fr.Size = new System.Drawing.Size(90, 22);
             this.syori_ymd_fr.StaticMode = false;
             this.syori_ymd_fr.TabIndex = 20;
-            this.syori_ymd_fr.TextKind = ((ControlUtil.TextKinds)(3));
+            this.syori_ymd_fr.TextKind = ControlUtil.TextKinds.Date;
             this.syori_ymd_fr.ToUpper = false;
             this.syori_ymd_fr.Value = "";
             // 
@@ -329,7 +329,7 @@ namespace torrelio
             this.baseLabel1.Size = new System.Drawing.Size(55, 15);
             this.baseLabel1.TabIndex = 10291;
             this.baseLabel1.Text = "支払日";
-            this.baseLabel1.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel1.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel1.Value = "支払日";
             // 
             // biko1
@@ -372,7 +372,7 @@ namespace torrelio
             this.biko1.Size = new System.Drawing.Size(225, 22);
             this.biko1.StaticMode = false;
             this.biko1.TabIndex = 70;
-            this.biko1.TextKind = ((ControlUtil.TextKinds)(6));
+            this.biko1.TextKind = ControlUtil.TextKinds.Text;
             this.biko1.ToUpper = false;
             this.biko1.Value = "";
             // 
@@ -389,7 +389,7 @@ namespace torrelio
             this.baseLabel2.Size = new System.Drawing.Size(39, 15);
             this.baseLabel2.TabIndex = 10295;
             this.baseLabel2.Text = "備考";
-            this.baseLabel2.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel2.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel2.Value = "備考";
             // 
             // syori_ymd_to
@@ -431,7 +431,7 @@ namespace torrelio
             this.syori_ymd_to.Size = new System.Drawing.Size(90, 22);
             this.syori_ymd_to.StaticMode = false;
             this.syori_ymd_to.TabIndex = 30;
-            this.syori_ymd_to.TextKind = ((ControlUtil.TextKinds)(3));
+            this.syori_ymd_to.TextKind = ControlUtil.TextKinds.Date;
             this.syori_ymd_to.ToUpper = false;
             this.syori_ymd_to.Value = "";
             // 
@@ -462,7 +462,7 @@ namespace torrelio
             this.baseLabel3.Size = new System.Drawing.Size(23, 15);
             this.baseLabel3.TabIndex = 10298;
             this.baseLabel3.Text = "～";
-            this.baseLabel3.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel3.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel3.Value = "～";
             // 
             // btnF02
@@ -605,7 +605,7 @@ namespace torrelio
             this.syukin_kbn.StaticMode = false;
             this.syukin_kbn.TabIndex = 40;
             this.syukin_kbn.Text = "999";
-            this.syukin_kbn.TextKind = ((ControlUtil.TextKinds)(7));
+            this.syukin_kbn.TextKind = ControlUtil.TextKinds.Code;
             this.syukin_kbn.ToUpper = false;
             this.syukin_kbn.Value = "999";
             // 
@@ -650,7 +650,7 @@ namespace torrelio
             this.syukin_kbn_nm.StaticMode = false;
             this.syukin_kbn_nm.TabIndex = 10396;
             this.syukin_kbn_nm.TabStop = false;
-            this.syukin_kbn_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.syukin_kbn_nm.TextKind = ControlUtil.TextKinds.None;
             this.syukin_kbn_nm.ToUpper = false;
             this.syukin_kbn_nm.Value = "";
             // 
@@ -667,7 +667,7 @@ namespace torrelio
             this.baseLabel4.Size = new System.Drawing.Size(71, 15);
             this.baseLabel4.TabIndex = 10395;
             this.baseLabel4.Text = "支払区分";
-            this.baseLabel4.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel4.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel4.Value = "支払区分";
             // 
             // eig_cd
@@ -710,7 +710,7 @@ namespace torrelio
             this.eig_cd.StaticMode = false;
             this.eig_cd.TabIndex = 10421;
             this.eig_cd.Text = "999";
-            this.eig_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.eig_cd.TextKind = ControlUtil.TextKinds.Code;
             this.eig_cd.ToUpper = false;
             this.eig_cd.Value = "999";
             this.eig_cd.Visible = false;
@@ -758,7 +758,7 @@ namespace torrelio
             this.eig_nm.TabIndex = 10423;
             this.eig_nm.TabStop = false;
             this.eig_nm.Text = "あああああ";
-            this.eig_nm.TextKind = ((ControlUtil.TextKinds)(0));
+            this.eig_nm.TextKind = ControlUtil.TextKinds.None;
             this.eig_nm.ToUpper = false;
             this.eig_nm.Value = "あああああ";
             this.eig_nm.Visible = false;
@@ -777,7 +777,7 @@ namespace torrelio
             this.baseLabel45.Size = new System.Drawing.Size(55, 15);
             this.baseLabel45.TabIndex = 10422;
             this.baseLabel45.Text = "営業所";
-            this.baseLabel45.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel45.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel45.Value = "営業所";
             this.baseLabel45.Visible = false;
             // 
