@@ -399,12 +399,8 @@ namespace torrelio
                 oFlag = TextFormatFlags.Default;
             }
 
-            // 文字色と文字表示
-            Color txtColor;
-            txtColor = e.CellStyle.ForeColor;
-
             // 結合したセルに文字を表示（セルの一括文字描画）
-            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, narrowRect1, txtColor,
+            TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, narrowRect1, e.CellStyle.ForeColor,
                 oFlag | TextFormatFlags.VerticalCenter);
 
         }
