@@ -251,38 +251,31 @@ namespace torrelio
 
         public void putDelivCSV()
         {
-            try
+            string csvName = getFieldString("deliv_csv");
+
+            // The row count is read from the label text, so only the exact text "0" stops the
+            // export.
+            if (getFieldString("lbl_listCount").Equals("0"))
             {
-                string csvName = getFieldString("deliv_csv");
-
-                // The row count is read from the label text, so only the exact text "0" stops the
-                // export.
-                if (getFieldString("lbl_listCount").Equals("0"))
-                {
-                    // 対象データがありません
-                    MessageUtil.showMessage("HMSVCOMN_05");
-                    return;
-                }
-
-                // 現在日付取得
-                DateTime dateTime = System.DateTime.Now;
-                // "HH" is the 24-hour clock, so files written at 01:00 and at 13:00 get different names.
-                string uniqueName = dateTime.ToString("yyyyMMddHHmmss");
-
-                // 出力するファイルのフルパスを指定
-                String fileName = FileUtil.getCsvFilename("", "支払一覧" + uniqueName);
-                String[] fieldIdList = new String[] { "syukin_no", "syukin_ymd", "sir_cd", "sir_nm",
-                    "syukin_kbn", "syukin_kbn_nm", "syukin_gaku", "tesuryo", "cyosei_gaku", "total_gaku" ,"biko" };
-                string csvTitle = "支払№,支払日,仕入先コード,仕入先名,支払区分,支払区分名,支払額,手数料,調整額,合計額,備考";
-
-                // The header text has to list the same eleven columns, in the same order, as
-                // fieldIdList.
-                outputCsvScript(fileName, "load_grdList", fieldIdList, true, csvTitle, true);
+                // 対象データがありません
+                MessageUtil.showMessage("HMSVCOMN_05");
+                return;
             }
-            catch (Exception ex)
-            {
-                thisForm.parseError(ex);
-            }
+
+            // 現在日付取得
+            DateTime dateTime = System.DateTime.Now;
+            // "HH" is the 24-hour clock, so files written at 01:00 and at 13:00 get different names.
+            string uniqueName = dateTime.ToString("yyyyMMddHHmmss");
+
+            // 出力するファイルのフルパスを指定
+            String fileName = FileUtil.getCsvFilename("", "支払一覧" + uniqueName);
+            String[] fieldIdList = new String[] { "syukin_no", "syukin_ymd", "sir_cd", "sir_nm",
+                "syukin_kbn", "syukin_kbn_nm", "syukin_gaku", "tesuryo", "cyosei_gaku", "total_gaku" ,"biko" };
+            string csvTitle = "支払№,支払日,仕入先コード,仕入先名,支払区分,支払区分名,支払額,手数料,調整額,合計額,備考";
+
+            // The header text has to list the same eleven columns, in the same order, as
+            // fieldIdList.
+            outputCsvScript(fileName, "load_grdList", fieldIdList, true, csvTitle, true);
         }
 
         /// <summary>
